@@ -37,8 +37,7 @@ namespace EVLANIX.Controls
 
         public static double StdDev(IEnumerable<double> values)
         {
-            double m;
-            return StdDev(values, out m);
+            return StdDev(values, out _);
         }
     }
 }
