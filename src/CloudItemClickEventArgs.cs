@@ -3,7 +3,7 @@ using System;
 namespace EVLANIX.Controls
 {
     /// <summary>
-    /// Represents <see cref="TagCloud"/>ClickEvent.
+    /// Represents <see cref="TagCloud.ItemClick"/> event data.
     /// </summary>
     public class CloudItemClickEventArgs : EventArgs
     {
